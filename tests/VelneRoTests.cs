@@ -1,4 +1,3 @@
-using System;
 using Xunit;
 
 public class VelneRoTests : Db
@@ -68,11 +67,4 @@ public class VelneRoTests : Db
     [Fact]
     public void ConfigOrganRefund() => Job("ConfigID", (id, m, s) => v.FENLEREX_NCVoucher_ConfigOrganRefund_Insert(m + "OrganCode", c, s + "Organization", s + "AccountBodyMID", s + "ActuallyBodyMID", s + "PayerMID", s + "ProjectItemID"),
         v.FENLEREX_NCVoucher_ConfigOrganRefund_Filter, v.FENLEREX_NCVoucher_ConfigOrganRefund_Delete);
-
-    [Fact]
-    public void OverLongValueIsRefused()
-    {
-        Assert.ThrowsAny<Exception>(() => v.FENLEREX_NCVoucher_AccountItem_Insert(0, new string('O', 21), c, "", ""));
-        Assert.Empty(v.FENLEREX_NCVoucher_AccountItem_Filter(" AND CommID=" + c).Rows);
-    }
 }

@@ -2,10 +2,10 @@
 -- Parameters are named without "@": where one has a column's name, the column is qualified (T.IID).
 DELIMITER //
 
-CREATE TABLE FENLEREX_NCVoucher_ConfigChargeMode (ConfigID BIGINT AUTO_INCREMENT PRIMARY KEY, OrganCode VARCHAR(20), CommID INT, ChargeMode VARCHAR(50), ChargeModeID VARCHAR(50), BusiClassID VARCHAR(50), AccountSubjectID VARCHAR(50), TaxRate DECIMAL(18,4), TaxAccountSubjectID VARCHAR(50), BankAccountID VARCHAR(50), CashAccountID VARCHAR(50), Direction VARCHAR(10), Period VARCHAR(10), CorpCostID INT);
+CREATE TABLE FENLEREX_NCVoucher_ConfigChargeMode (ConfigID BIGINT AUTO_INCREMENT PRIMARY KEY, OrganCode VARCHAR(20), CommID INT, ChargeMode VARCHAR(50), ChargeModeID VARCHAR(50), BusiClassID VARCHAR(50), AccountSubjectID VARCHAR(50), TaxRate DECIMAL(18,4), TaxAccountSubjectID VARCHAR(50), BankAccountID VARCHAR(50), CashAccountID VARCHAR(50), Direction VARCHAR(10), Period VARCHAR(10), CorpCostID BIGINT);
 CREATE PROCEDURE Proc_FENLEREX_NCVoucher_ConfigChargeMode_Delete(ConfigID BIGINT)
 DELETE T FROM FENLEREX_NCVoucher_ConfigChargeMode T WHERE T.ConfigID = ConfigID//
-CREATE PROCEDURE Proc_FENLEREX_NCVoucher_ConfigChargeMode_Insert(OrganCode VARCHAR(20), CommID INT, ChargeMode VARCHAR(50), ChargeModeID VARCHAR(50), BusiClassID VARCHAR(50), AccountSubjectID VARCHAR(50), TaxRate DECIMAL(18,4), TaxAccountSubjectID VARCHAR(50), BankAccountID VARCHAR(50), CashAccountID VARCHAR(50), Direction VARCHAR(10), Period VARCHAR(10), CorpCostID INT)
+CREATE PROCEDURE Proc_FENLEREX_NCVoucher_ConfigChargeMode_Insert(OrganCode VARCHAR(20), CommID INT, ChargeMode VARCHAR(50), ChargeModeID VARCHAR(50), BusiClassID VARCHAR(50), AccountSubjectID VARCHAR(50), TaxRate DECIMAL(18,4), TaxAccountSubjectID VARCHAR(50), BankAccountID VARCHAR(50), CashAccountID VARCHAR(50), Direction VARCHAR(10), Period VARCHAR(10), CorpCostID BIGINT)
 BEGIN
   IF EXISTS (SELECT 1 FROM FENLEREX_NCVoucher_ConfigChargeMode T WHERE T.OrganCode = OrganCode AND T.CommID = CommID AND T.ChargeMode = ChargeMode AND T.CorpCostID = CorpCostID) THEN
     UPDATE FENLEREX_NCVoucher_ConfigChargeMode T SET T.OrganCode = OrganCode, T.CommID = CommID, T.ChargeMode = ChargeMode, T.ChargeModeID = ChargeModeID, T.BusiClassID = BusiClassID, T.AccountSubjectID = AccountSubjectID, T.TaxRate = TaxRate, T.TaxAccountSubjectID = TaxAccountSubjectID, T.BankAccountID = BankAccountID, T.CashAccountID = CashAccountID, T.Direction = Direction, T.Period = Period, T.CorpCostID = CorpCostID

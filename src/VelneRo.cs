@@ -36,7 +36,7 @@ namespace BusinessRule
             parameter.Add("CashAccountID", CashAccountID, 50);
             parameter.Add("Direction", Direction, 10);
             parameter.Add("Period", Period, 10);
-            parameter.Add("CorpCostID", CorpCostID, System.Data.SqlDbType.Int);
+            parameter.Add("CorpCostID", CorpCostID, System.Data.SqlDbType.BigInt);
             DAccess.Excute(parameter);
             this.Dispose();
         }

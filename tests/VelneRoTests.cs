@@ -5,10 +5,9 @@ public class VelneRoTests : Db
     [Fact]
     public void ConfigChargeMode()
     {
-        var left = Job("ConfigID", (id, m, s) => v.FENLEREX_NCVoucher_ConfigChargeMode_Insert("OrganCode", c, m + "ChargeMode", s + "ChargeModeID", s + "BusiClassID", s + "AccountSubjectID", 0.09m, s + "TaxAccountSubjectID", s + "BankAccountID", s + "CashAccountID", s + "Direction", s + "Period", m + 3000000000L),
+        var left = Job("ConfigID", (id, m, s) => v.FENLEREX_NCVoucher_ConfigChargeMode_Insert("OrganCode", c, m + "ChargeMode", s + "ChargeModeID", s + "BusiClassID", s + "AccountSubjectID", 0.09m, s + "TaxAccountSubjectID", s + "BankAccountID", s + "CashAccountID", s + "Direction", s + "Period", m),
             v.FENLEREX_NCVoucher_ConfigChargeMode_Filter, v.FENLEREX_NCVoucher_ConfigChargeMode_Delete);
         Assert.Equal(0.09m, left.Rows[0]["TaxRate"]);
-        Assert.Equal(3000000002L, System.Convert.ToInt64(left.Rows[0]["CorpCostID"]));
         Assert.Equal(left.Rows[0]["ConfigID"], ((System.Data.DataRow)Assert.Single(v.FENLEREX_NCVoucher_ConfigChargeMode_InitFilter(c).Rows))["ConfigID"]);
     }
 

@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using MySqlConnector;
+using KernelDev.DataAccess;
 using Xunit;
 
 public class VelneRo3Tests : Db
@@ -68,12 +68,12 @@ public class VelneRo3Tests : Db
     /// <summary>UFJDVoucher_CustType has no Filter: its table is read directly.</summary>
     [Fact]
     public void UFJDCustType() => Job("IID", (id, m, s) => v.UFJDVoucher_CustType_Insert(id, s + "OrganCode", c, s + "CustTypeCode", s + "CustTypeName", s + "CustTypeID"),
-        where =>
+        _ =>
         {
-            DataTable table = new DataTable();
-            new MySqlDataAdapter("SELECT * FROM UFJDVoucher_CustType WHERE 1=1" + where, Environment.GetEnvironmentVariable("VELNERO_DB")
-                ?? "Server=localhost;Database=velnero;User ID=velnero;Password=velnero").Fill(table);
-            return table;
+            var read = new DbParamters { CommandText = "SELECT * FROM UFJDVoucher_CustType WHERE CommID=@CommID", CommandType = CommandType.Text, ProcParamters = "@CommID" };
+            read.Add("CommID", c, SqlDbType.Int);
+            using var access = new DbAccess();
+            return access.DataTable(read);
         }, v.UFJDVoucher_CustType_Delete);
 
     /// <summary>The database refuses what does not fit the parameter, and stores nothing.</summary>

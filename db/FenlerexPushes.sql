@@ -1,4 +1,4 @@
--- Tables and procedures of src/VelneRo.2.cs: its mapping tables and the voucher pushes.
+-- Tables and procedures of src/VelneRo.FenlerexPushes.cs: its mapping tables and the voucher pushes.
 DELIMITER //
 
 CREATE TABLE FENLEREX_NCVoucher_ConfigAccountItem (ConfigID BIGINT AUTO_INCREMENT PRIMARY KEY, OrganCode VARCHAR(20), CommID INT, CorpCostID BIGINT, CostItemCode VARCHAR(50), AccountItemMID VARCHAR(50), ActuallyProjectMID VARCHAR(50));

@@ -3,7 +3,7 @@ using System.Data;
 using KernelDev.DataAccess;
 using Xunit;
 
-public class VelneRo3Tests : Db
+public class LjthUfjdVouchersTests : Db
 {
     [Fact]
     public void CustType() => Job("CustTypeID", (id, m, s) => v.LJTH_NCVoucher_CustType_Insert(id, s + "CustTypeCode", s + "CustTypeName", c + "CustTypePID"),

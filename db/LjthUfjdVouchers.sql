@@ -1,4 +1,4 @@
--- Tables and procedures of src/VelneRo.3.cs: the LJTH_NCVoucher and UFJDVoucher tables.
+-- Tables and procedures of src/VelneRo.LjthUfjdVouchers.cs: the LJTH_NCVoucher and UFJDVoucher tables.
 -- The customer types of LJTH_NCVoucher_CustType are deleted through Proc_FENLEREX_NCVoucher_CustType_Delete.
 DELIMITER //
 

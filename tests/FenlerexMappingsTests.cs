@@ -1,6 +1,6 @@
 using Xunit;
 
-public class VelneRoTests : Db
+public class FenlerexMappingsTests : Db
 {
     [Fact]
     public void ConfigChargeMode()

@@ -3,7 +3,7 @@ using System.Data;
 using System.Linq;
 using Xunit;
 
-public class VelneRo2Tests : Db
+public class FenlerexPushesTests : Db
 {
     [Fact]
     public void ConfigAccountItem() => Job("ConfigID", (id, m, s) => v.FENLEREX_NCVoucher_ConfigAccountItem_Insert("OrganCode", c, m, s + "CostItemCode", s + "AccountItemMID", s + "ActuallyProjectMID"),

@@ -1,4 +1,4 @@
--- Tables and procedures of src/VelneRo.cs. MariaDB stands in for the product's SQL Server database.
+-- Tables and procedures of src/VelneRo.FenlerexMappings.cs. MariaDB stands in for the product's SQL Server database.
 -- Parameters are named without "@": where one has a column's name, the column is qualified (T.IID).
 DELIMITER //
 

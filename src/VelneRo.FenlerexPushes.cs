@@ -244,7 +244,6 @@ namespace BusinessRule
         /// </summary>
         public long FENLEREX_NCVoucher_PushHead_InsUpdateCharge(string OrganCode, int CommID, string PushUserCode, string BeginDate, string EndDate, string CostIDs, string PushMemo,int PushType)
         {
-            long PushID = 0;
             DbParamters DbParam = new DbParamters();
             DbParam.CommandText = @"Proc_FENLEREX_NCVoucher_PushHead_InsUpdateCharge";
             DbParam.CommandType = CommandType.StoredProcedure;
@@ -259,10 +258,10 @@ namespace BusinessRule
             DbParam.Add("PushType", PushType, SqlDbType.SmallInt);
             DAccess.PrepareCall(DbParam);
             DAccess.RegisterOutParameter("@PushID", SqlDbType.BigInt, 0);
-            DataTable dtTemp = DAccess.DataTable();
-            PushID = DAccess.GetInt64("PushID");
+            DAccess.DataTable();
+            long PushID = DAccess.GetInt64("PushID");
             Dispose();
-            return (long)PushID;
+            return PushID;
         }
 
         /// <summary>
@@ -270,7 +269,6 @@ namespace BusinessRule
         /// </summary>
         public string FENLEREX_NCVoucher_PushHead_InsUpdateBatchCharge(string OrganCode, int CommID, string PushUserCode, string BeginDate, string EndDate, string CostIDs, string PushMemo)
         {
-            string BatchCode = "";
             DbParamters DbParam = new DbParamters();
             DbParam.CommandText = @"Proc_FENLEREX_NCVoucher_PushHead_InsUpdateBatchCharge";
             DbParam.CommandType = CommandType.StoredProcedure;
@@ -284,8 +282,8 @@ namespace BusinessRule
             DbParam.Add("PushMemo", PushMemo, 200);
             DAccess.PrepareCall(DbParam);
             DAccess.RegisterOutParameter("@BatchCode", SqlDbType.NVarChar, 50);
-            DataTable dtTemp = DAccess.DataTable();
-            BatchCode = DAccess.GetString("BatchCode");
+            DAccess.DataTable();
+            string BatchCode = DAccess.GetString("BatchCode");
             Dispose();
 
             return BatchCode;
@@ -395,7 +393,6 @@ namespace BusinessRule
         /// </summary>
         public long FENLEREX_NCVoucher_PushRefHead_InsUpdateRefund(string OrganCode, int CommID, string PushUserCode, string BeginDate, string EndDate, string CostIDs, string PushMemo, int PushType)
         {
-            long PushID = 0;
             DbParamters DbParam = new DbParamters();
             DbParam.CommandText = @"Proc_FENLEREX_NCVoucher_PushRefHead_InsUpdateRefund";
             DbParam.CommandType = CommandType.StoredProcedure;
@@ -410,10 +407,10 @@ namespace BusinessRule
             DbParam.Add("PushType", PushType, SqlDbType.SmallInt);
             DAccess.PrepareCall(DbParam);
             DAccess.RegisterOutParameter("@PushID", SqlDbType.BigInt, 0);
-            DataTable dtTemp = DAccess.DataTable();
-            PushID = DAccess.GetInt64("PushID");
+            DAccess.DataTable();
+            long PushID = DAccess.GetInt64("PushID");
             Dispose();
-            return (long)PushID;
+            return PushID;
         }
 
         /// <summary>
@@ -421,7 +418,6 @@ namespace BusinessRule
         /// </summary>
         public string FENLEREX_NCVoucher_PushRefHead_InsUpdateBatchRefund(string OrganCode, int CommID, string PushUserCode, string BeginDate, string EndDate, string CostIDs, string PushMemo)
         {
-            string BatchCode = "";
             DbParamters DbParam = new DbParamters();
             DbParam.CommandText = @"Proc_FENLEREX_NCVoucher_PushRefHead_InsUpdateBatchRefund";
             DbParam.CommandType = CommandType.StoredProcedure;
@@ -435,8 +431,8 @@ namespace BusinessRule
             DbParam.Add("PushMemo", PushMemo, 200);
             DAccess.PrepareCall(DbParam);
             DAccess.RegisterOutParameter("@BatchCode", SqlDbType.NVarChar, 50);
-            DataTable dtTemp = DAccess.DataTable();
-            BatchCode = DAccess.GetString("BatchCode");
+            DAccess.DataTable();
+            string BatchCode = DAccess.GetString("BatchCode");
             Dispose();
 
             return BatchCode;

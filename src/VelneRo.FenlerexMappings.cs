@@ -395,7 +395,7 @@ namespace BusinessRule
 
 
 
-        #region 机构收费类型结算方式对照表
+        #region 机构收费类型结算方式对照表(退款)
 
         public void FENLEREX_NCVoucher_ConfigChargeModeRefund_Delete(long ConfigID)
         {
@@ -554,7 +554,7 @@ namespace BusinessRule
             return result;
         }
         #endregion
-        #region 机构对照
+        #region 机构对照(退款)
         public void FENLEREX_NCVoucher_ConfigOrganRefund_Delete(long ConfigID)
         {
             DbParamters parameter = new DbParamters();

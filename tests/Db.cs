@@ -9,8 +9,8 @@ using Xunit;
 /// </summary>
 public abstract class Db
 {
-    protected readonly VelneRo v = new VelneRo();
-    protected readonly int c = Random.Shared.Next(1, int.MaxValue);
+    protected readonly VelneRo rule = new VelneRo();
+    protected readonly int CommID = Random.Shared.Next(1, int.MaxValue);
 
     /// <summary>
     /// The job of one table: adds rows a and b, turns a into c by a second Insert, deletes it, and
@@ -19,7 +19,7 @@ public abstract class Db
     /// </summary>
     protected DataTable Job(string key, Action<long, int, string> insert, Func<string, DataTable> filter, Action<long> delete, string where = null)
     {
-        where ??= " AND CommID=" + c;
+        where ??= " AND CommID=" + CommID;
         insert(0, 1, "a");
         insert(0, 2, "b");
         DataRow a = Rows(filter(where), "a", "b");
